@@ -2,7 +2,6 @@ using System.Linq;
 using System.Reflection;
 using BepInEx;
 using HarmonyLib;
-using UnityEditor;
 using UnityEngine;
 using System.IO;
 using OtherLoader;
@@ -34,7 +33,7 @@ namespace elvavel.Water_Pipe_Shotgun
         private void LoadAssets()
         {
             // Loads any harmony patches
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "elvavel.Water_Pipe_Shotgun");
+            new Harmony("elvavel.Water_Pipe_Shotgun").PatchAll(Assembly.GetExecutingAssembly());
             // Optional direct load...
             OtherLoader.OtherLoader.RegisterDirectLoad(
                 BasePath,               // Path for OtherLoader to search in
